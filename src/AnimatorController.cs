@@ -8,11 +8,7 @@ public class AnimatorController : MonoBehaviour {
 
 	private const float timeout = 10;
 	private bool idle  = false;
-	/// <summary>
-	/// Seconds of deltaTime before idle; 6000 means about 100 minutes pass before the first idle
-	/// unless a button resets it to timeout.
-	/// </summary>
-	private float countdown = 6000;
+	private float countdown = timeout;
 
 	void Start () {
 		buttonController = GameObject.Find ("ButtonController").GetComponent<ButtonController>();
